@@ -11,16 +11,16 @@ namespace ellenor.Idioma
     {
        
         /// <summary>
-        /// It is assigned only in the en and nl-NL branches of the constructor, and it is the entry
-        /// name under which the ClaseIdioma is stored.
+        /// It is the entry name under which the ClaseIdioma is stored. It starts as the entry name of
+        /// the default file, and the en and nl-NL branches of the constructor replace it.
         /// </summary>
-        string resource;
+        string resource = "ResourcesVE";
         /// <summary>
         /// Titulo and descripcion are read only by button2_Click, which stores them as a name and
         /// value pair in the resource file.
         /// </summary>
-        string Titulo;
-        string descripcion;
+        string Titulo = "Titulo";
+        string descripcion = "Etiquetas de encabezado";
         /// <summary>
         /// This is a relative path, resolved against the process working directory when a writer is
         /// created, not against the folder of the executable. es-VE, tr-TR and any culture without
