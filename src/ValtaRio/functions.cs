@@ -182,12 +182,12 @@ namespace ValtaRio
                 if (System.Runtime.InteropServices.Marshal.SizeOf(typeof(IntPtr)) == 8)
                 {
                     key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(
-                        @"SOFTWARE\Wow6432Node\TFHKA\Fiscalizer CW", Microsoft.Win32.RegistryKeyPermissionCheck.ReadSubTree);
+                        @"SOFTWARE\Wow6432Node\Fiscalizer CW", Microsoft.Win32.RegistryKeyPermissionCheck.ReadSubTree);
                 }
                 else
                 {
                     key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(
-                    @"SOFTWARE\TFHKA\Fiscalizer CW", Microsoft.Win32.RegistryKeyPermissionCheck.ReadSubTree);
+                    @"SOFTWARE\Fiscalizer CW", Microsoft.Win32.RegistryKeyPermissionCheck.ReadSubTree);
                 }
                 
                 // -1 means unset or unreadable, and a non-DWORD value also gives -1 through the
