@@ -26,7 +26,7 @@ namespace TfhkaNet.IF.CW
 
         public bool SendCmd(string cmd)
         {
-            if (port == null || cmd == null)
+            if (port == null)
                 return false;
             string format = cmd.StartsWith("PG") ? "ddMMyyyy" : cmd.StartsWith("PF") ? "HHmmss" : null;
             DateTime value;
