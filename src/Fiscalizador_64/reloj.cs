@@ -68,13 +68,16 @@ namespace Fiscalizador_64
                 String recursoIdioma = pResource;
                 try
                 {
-                    // A null pResource throws here and is caught, leaving obI unset.
+                    // A null pResource throws here and is caught; an entry the file lacks gives null.
                     this.obI = (ClaseIdioma)(laccesoIdio.GetObject(recursoIdioma.ToString()));
                 }
                 catch (NullReferenceException)
                 {
                     MessageBox.Show("Referencia no Encontrada");
                 }
+                // Without the entry the dialog still works, with empty texts.
+                if (this.obI == null)
+                    this.obI = new ClaseIdioma();
             }
         }
     }
