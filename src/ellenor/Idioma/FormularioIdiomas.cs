@@ -216,7 +216,7 @@ namespace ellenor.Idioma
                 ci.TabFiscalizacion._fiscalizando = "Fiscalizing...";
                 ci.TabFiscalizacion._impresoraFiscalizada = "Mali Yazıcı fiscalized edilmiştir!!!";
                 ci.TabFiscalizacion._errorRegistrandoDatosFiscalizacion = "Fiscalization Veri Aramıza Hata!!!";
-                ci.TabFiscalizacion._enviandoSerialImpresora = "Seri Numarası Aramıza Hata";
+                ci.TabFiscalizacion._errorRegistrandoSerialImpresora = "Seri Numarası Aramıza Hata";
                 ci.TabFiscalizacion._errorRegistrandoRIF = "Mali Bilgi Kayıt Aramıza Hata";
                 ci.TabFiscalizacion._errorEnviandoSerialImpresora = "Error while sending the Serial Number";
                 ci.TabFiscalizacion._errorEnviandoRIF = "Hata Seri Numarası gönderirken";
@@ -683,7 +683,7 @@ namespace ellenor.Idioma
                 ci.TabFiscalizacion._fiscalizando = "Fiscalizing...";
                 ci.TabFiscalizacion._impresoraFiscalizada = "The Fiscal Printer has been fiscalized!!!";
                 ci.TabFiscalizacion._errorRegistrandoDatosFiscalizacion = "Error Registering Fiscalization Data!!!";
-                ci.TabFiscalizacion._enviandoSerialImpresora = "Error Registering Serial Number";
+                ci.TabFiscalizacion._errorRegistrandoSerialImpresora = "Error Registering Serial Number";
                 ci.TabFiscalizacion._errorRegistrandoRIF = "Error Registering the Fiscal Information Register";
                 ci.TabFiscalizacion._errorEnviandoSerialImpresora = "Error while sending the Serial Number";
                 ci.TabFiscalizacion._errorEnviandoRIF = "Error sending the Fiscal Information Register";

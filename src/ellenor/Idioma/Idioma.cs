@@ -27,6 +27,7 @@ namespace ellenor.Idioma
         public String _razonSocialObligatoria;
         public String _reviseRazonSocialDireccion;
         public String _errorRegistrandoDatosFiscalizacion;
+        public String _errorRegistrandoSerialImpresora;
         public String _errorRegistrandoRIF;
         public String _errorEnviandoSerialImpresora;
         public String _errorEnviandoRIF;
