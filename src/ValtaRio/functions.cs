@@ -164,6 +164,8 @@ namespace ValtaRio
                     // returns true.
                     key2.DeleteValue("Fiscalizer CW", false);
                 }
+                key1.Close();
+                key2.Close();
                 return true;
 
             }
@@ -224,6 +226,8 @@ namespace ValtaRio
                 // this works when the key is absent, given write access to HKLM.
                 Microsoft.Win32.RegistryKey key1 = key0.CreateSubKey("Fiscalizer CW", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree);
                 key1.SetValue("lang", lang, Microsoft.Win32.RegistryValueKind.DWord);
+                key1.Close();
+                key0.Close();
                 return true;
             }
             catch (Exception e)
