@@ -65,11 +65,10 @@ namespace Fiscalizador_64
         {
             using (ResXResourceSet laccesoIdio = new ResXResourceSet(this.resxFileIdio)) //Maneja el archivo de idioma XML
             {
-                String recursoIdioma = pResource;
                 try
                 {
                     // A null pResource throws here and is caught; an entry the file lacks gives null.
-                    this.obI = (ClaseIdioma)(laccesoIdio.GetObject(recursoIdioma.ToString()));
+                    this.obI = (ClaseIdioma)(laccesoIdio.GetObject(pResource.ToString()));
                 }
                 catch (NullReferenceException)
                 {
