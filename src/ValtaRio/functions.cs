@@ -148,11 +148,9 @@ namespace ValtaRio
                 
 
 
-                string location;
                 // Falls back to the running executable when no "location" value is stored. This is
                 // read before either branch, so disabling also needs the app key to exist.
-                object stringTest = key1.GetValue("location", Application.ExecutablePath);
-                location = (string)stringTest;
+                string location = (string)key1.GetValue("location", Application.ExecutablePath);
 
                 if (value == true)
                 {
