@@ -122,7 +122,7 @@ namespace ellenor.Idioma
                 ci.MensajesGlobales._procesandoArchivo = "işleme Dosya...";
                 ci.MensajesGlobales._chequeeFormatoArchivo = "Dosya biçimini kontrol edin";
 
-                //Ciclo1 Tabs Configuracion y Encabezado y Pie
+                //Tabs Configuracion y Encabezado y Pie
                 ci.EncabezadoPie.Encabezado1 = "başlık 1";
                 ci.EncabezadoPie.Encabezado2 = "başlık 2";
                 ci.EncabezadoPie.Encabezado3 = "başlık 3";
@@ -143,7 +143,7 @@ namespace ellenor.Idioma
 
                 ci.EncabezadoPie._errorEnviandoHeader = "Başlık gönderilirken bir hata oluştu...! ";
                 ci.EncabezadoPie._exitoEnviandoHeader = "Başlık sucessfuly gönderdi!";
-                //Ciclo1 Tabs Configuracion y Comandos Fecha, Hora, Metodos Pago
+                //Tabs Configuracion y Comandos Fecha, Hora, Metodos Pago
                 ci.TabProgramacion._medioPago1 = "NAKİT 1";
                 ci.TabProgramacion._medioPago2 = "NAKİT 2";
                 ci.TabProgramacion._medioPago3 = "NAKİT 3";
@@ -182,7 +182,7 @@ namespace ellenor.Idioma
                 ci.TabProgramacion._tamañoHoja = "Yaprak boyutu seti!";
                 ci.TabProgramacion._tipoHoja = "Levha tipi seti!";
 
-                //Ciclo1 Tabs Estados
+                //Tabs Estados
                 //Tab Reporte Z
                 ci.TabReporteEstado._numeroReporteZ = "Z Raporu sayısı";
                 ci.TabReporteEstado._fechaReporteZ = "Z Rapor Tarihi";
@@ -330,7 +330,7 @@ namespace ellenor.Idioma
 
 
 
-                //Tab Envio de Logo ---> ciclo-1
+                //Tab Envio de Logo
                 ci.EnvioLogo._opboxFilter = "Resim dosyaları";
                 ci.EnvioLogo._opboxName = "Resim dosyaları";
                 ci.EnvioLogo._tamanoImagenInvalida = "Geçersiz görüntü boyutu";
@@ -490,7 +490,7 @@ namespace ellenor.Idioma
                 ci.MensajesGlobales._chequeeFormatoArchivo = "Please check the file format";
                 ci.MensajesGlobales._monPag = "Amount payable: ";
 
-                //Ciclo1 Tabs Configuracion y Encabezado y Pie
+                //Tabs Configuracion y Encabezado y Pie
                 ci.EncabezadoPie.Encabezado1 = "Header 1";
                 ci.EncabezadoPie.Encabezado2 = "Header 2";
                 ci.EncabezadoPie.Encabezado3 = "Header 3";
@@ -609,7 +609,7 @@ namespace ellenor.Idioma
                 ci.General.errImpTiPru = "Error printing test ticket";
                 ci.General.prtns = "Printers";
 
-                //Ciclo1 Tabs Configuracion y Comandos Fecha, Hora, Metodos Pago
+                //Tabs Configuracion y Comandos Fecha, Hora, Metodos Pago
                 ci.TabProgramacion._medioPago1 = "CASH 1";
                 ci.TabProgramacion._medioPago2 = "CASH 2";
                 ci.TabProgramacion._medioPago3 = "CASH 3";
@@ -649,7 +649,7 @@ namespace ellenor.Idioma
                 ci.TabProgramacion._tipoHoja = "Sheet type set!";
                 ci.TabProgramacion._envPorcLey = "Sending Law Percentage...";
 
-                //Ciclo1 Tabs Estados
+                //Tabs Estados
                 //Tab Reporte Z
                 ci.TabReporteEstado._numeroReporteZ = "Z Report Number";
                 ci.TabReporteEstado._fechaReporteZ = "Z Report Date";
@@ -833,7 +833,7 @@ namespace ellenor.Idioma
                 ci.S7._micr = "MICR";
 
 
-                //Tab Envio de Logo ---> ciclo-1
+                //Tab Envio de Logo
                 ci.EnvioLogo._opboxFilter = "Image files";
                 ci.EnvioLogo._opboxName = "Image files";
                 ci.EnvioLogo._tamanoImagenInvalida = "Invalid image size";
@@ -983,7 +983,7 @@ namespace ellenor.Idioma
             // exactly as a new ClaseIdioma holds it.
             if (currentCulture.Name == "es-VE")
             {
-                //Ciclo1 Tabs Configuracion y Encabezado y Pie
+                //Tabs Configuracion y Encabezado y Pie
                 ci.EncabezadoPie.Encabezado1 = "Encabezado 1";
                 ci.EncabezadoPie.Encabezado2 = "Encabezado 2";
                 ci.EncabezadoPie.Encabezado3 = "Encabezado 3";
