@@ -42,7 +42,7 @@ namespace Fiscalizador.Tests
             string[] encabezados = { ci.EncabezadoPie.Encabezado1, ci.EncabezadoPie.Encabezado2, ci.EncabezadoPie.Encabezado3,
                 ci.EncabezadoPie.Encabezado4, ci.EncabezadoPie.Encabezado5, ci.EncabezadoPie.Encabezado6,
                 ci.EncabezadoPie.Encabezado7, ci.EncabezadoPie.Encabezado8 };
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < encabezados.Length; i++)
                 Assert.AreEqual("Encabezado " + (i + 1), encabezados[i]);
             Assert.IsNull(ci.MensajesGlobales.AperturaPuertoExitosa);
 
